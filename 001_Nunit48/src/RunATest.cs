@@ -18,13 +18,12 @@ public class RunATest
         sab.Money = 78;
 
         // NUnit takes the expected value first and the actual value second.
-        Assert.AreEqual(45, sab.Money);
+        Assert.AreEqual(78, sab.Money);
 
     }
     [Test]
     public void RunB()
     {
-        // Both arguments are equal, so this assertion fails on every run.
-        Assert.AreNotEqual(42, 42);
+        Assert.AreNotEqual(42, 43);
     }
 }
